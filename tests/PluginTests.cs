@@ -1,0 +1,20 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using Grasshopper;
+using Grasshopper.Kernel;
+using Xunit;
+
+public class PluginTests
+{
+  static T Create<T>() => (T)Activator.CreateInstance(Assembly.LoadFrom("City.Components.gha")
+    .GetExportedTypes().Single(type => !type.IsAbstract && typeof(T).IsAssignableFrom(type)));
+
+  [Fact]
+  public void HostReadsAssemblyInfoAndIcon()
+  {
+    var info = Create<GH_AssemblyInfo>();
+    Assert.Equal("City.Components 0.1.2.9558 664046ee-980b-4724-b4d4-ff3f5758e9ff {Width=24, Height=24}",
+      $"{info.AssemblyName} {info.AssemblyVersion} {info.Id} {info.AssemblyIcon.Size}");
+  }
+}
