@@ -1,6 +1,5 @@
 using System;
 using Grasshopper.Kernel;
-using Rhino.Geometry;
 
 namespace RhinoCodePlatform.Rhino3D.Projects.Plugin.GH;
 

@@ -57,8 +57,6 @@ namespace GH_IO.Serialization
   }
 }
 
-namespace Rhino.Geometry { public struct Point3d { } }
-
 namespace Grasshopper
 {
   public static class Instances
